@@ -21,7 +21,7 @@ public class Abrir : MonoBehaviour
     }
 
     /// <summary>
-    /// Only an object tagged "Bola" hiding the gates; any other collision is ignored.
+    /// Only an object tagged "Bola" hides the gates; any other collision is ignored.
     /// </summary>
     void OnCollisionEnter(Collision collision) {
 
